@@ -1,0 +1,51 @@
+using System;
+using UnityEngine;
+using Svelto.ServiceLayer;
+using ExitGames.Client.Photon;
+
+internal abstract class AnswerableRequest2 : PhotonRequest, IAnswerOnComplete
+{
+	public AnswerableRequest2(string name, string place, int priority) : base(name, place, priority)
+	{
+	}
+
+	public IServiceAnswer GetAnswer()
+	{
+		return this.jcl() as IServiceAnswer;
+	}
+
+	public IServiceRequest SetAnswer(IServiceAnswer answer)
+	{
+		this.jcm(answer);
+		return this;
+	}
+
+	protected virtual void ProcessResponse(OperationResponse operationResponse)
+	{
+	}
+
+	protected override void HandleOperationResponse(OperationResponse operationResponse)
+	{
+		try
+		{
+			this.ProcessResponse(operationResponse);
+			this.__n42b8dbce7c7c0ead4367f701();
+		}
+		catch (Exception ex)
+		{
+			// Any exception while processing marks the data corrupted, offers quitting instead,
+			// and returns early so the success callback never runs.
+			this.jci.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
+			this.jci.SetAlternativeBehaviour(new Action(Application.Quit), StringTableBase<StringTable>.Instance.GetString(StringLookup.adhm(-393598933)));
+			this.__nd5572bf81267f0cc73467fd1(ex);
+			return;
+		}
+		IServiceAnswer serviceAnswer = this.GetAnswer();
+		// A missing answer or missing succeed callback is allowed; the response is then consumed
+		// silently.
+		if (serviceAnswer != null && serviceAnswer.succeed != null)
+		{
+			serviceAnswer.succeed();
+		}
+	}
+}

@@ -1,0 +1,16 @@
+/// <summary>
+/// Values are non-sequential and none is zero, so default(CODEERROR) matches no named code.
+/// </summary>
+public enum CODEERROR
+{
+	VALIDATE_EAC_EXCEPTION = 4747,
+	CHECK_GAME_EXCEPTION = 2323,
+	EAC_EXCEPTION = 1717,
+	DUPLICATE_LOGIN = 3636,
+	USER_SUSPENDED = 1212,
+	IMPOSSIBLE_TO_CONNECT = 3131,
+	MAINTENANCE = 6623,
+	UNKOWN_ERROR = 6622,
+	UNRECOVERABLE_ERROR = 5511,
+	CONNECTION_EXCEPTION = 2211
+}

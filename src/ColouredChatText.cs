@@ -1,0 +1,21 @@
+internal sealed class ColouredChatText : ChatElement
+{
+    public ColouredChatText(string a) :
+        base(a, null) { }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override bool IsUnderlined() => false;
+    
+    [System.Runtime.CompilerServices.SpecialName]
+    public override bool IsStrikethrough() => false;
+    
+    public override string ToString()
+    {
+        var sb = new System.Text.StringBuilder();
+        // The default colour code goes first, so the text that follows displays in the default
+        // chat colour.
+        sb.Append(ChatColours.ToColourCode(ChatColours.ChatColour.Default));
+        sb.Append(GetText());
+        return sb.ToString();
+    }
+}

@@ -1,0 +1,29 @@
+internal abstract class CommandBase : AnswerableRequest2
+{
+	public CommandBase(string a, string b, int c) : base(a, b, c)
+	{
+	}
+
+	/// <summary>
+	/// Every subclass shares priority 9 and category 0 unless overridden.
+	/// </summary>
+	protected override short Priority()
+	{
+		return 9;
+	}
+
+	protected override byte Category()
+	{
+		return 0;
+	}
+
+	public override void Execute()
+	{
+		Runtime2.jtb().jtd(new CommandHandler(this));
+	}
+
+	protected void Flush()
+	{
+		Runtime2.jtb().jtc();
+	}
+}

@@ -1,0 +1,7 @@
+#pragma warning disable
+/// <summary>
+/// Gives access to a Unity Animator component.
+/// </summary>
+internal interface IAnimatorHolder {
+    UnityEngine.Animator GetAnimator();
+}

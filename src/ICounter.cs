@@ -1,0 +1,7 @@
+/// <summary>
+/// The number of slots.
+/// </summary>
+internal interface ICounter
+{
+    int GetSlotCount();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies the current cube input.
+/// </summary>
+internal interface ICubeInputProvider
+{
+    CubeInput GetCubeInput();
+}

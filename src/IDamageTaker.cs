@@ -1,0 +1,7 @@
+internal interface IDamageTaker
+{
+	/// <summary>
+	/// Only a destroyed check; no health value is exposed here.
+	/// </summary>
+	bool IsDestroyed();
+}

@@ -1,0 +1,8 @@
+#pragma warning disable
+/// <summary>
+/// Float with a getter and a setter.
+/// </summary>
+internal interface IFloatProperty {
+    float GetFloat();
+    void SetFloat(float value);
+}

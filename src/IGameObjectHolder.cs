@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Exposes the GameObject that backs a component.
+/// </summary>
+internal interface IGameObjectHolder
+{
+    GameObject GetGameObject();
+}

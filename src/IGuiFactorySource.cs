@@ -1,0 +1,9 @@
+using System;
+
+/// <summary>
+/// The type used to create GUI elements.
+/// </summary>
+internal interface IGuiFactorySource
+{
+    Type guiElementFactoryType { get; }
+}

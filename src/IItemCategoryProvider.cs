@@ -1,0 +1,8 @@
+#pragma warning disable
+using Simulation;
+/// <summary>
+/// Returns the item category.
+/// </summary>
+internal interface IItemCategoryProvider {
+    ItemCategory GetItemCategory();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies an item descriptor.
+/// </summary>
+internal interface IItemSource
+{
+    ItemDescriptor itemDescriptor { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies the owner profile.
+/// </summary>
+internal interface IOwnerSource
+{
+    OwnerProfile GetOwner();
+}

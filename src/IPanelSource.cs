@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies the panel layout.
+/// </summary>
+internal interface IPanelSource
+{
+    PanelLayout GetPanelLayout();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The descriptors of all parameters.
+/// </summary>
+internal interface IParameterSet
+{
+    ParameterDescriptor[] parameters { get; }
+}

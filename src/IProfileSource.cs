@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies the profile value box.
+/// </summary>
+internal interface IProfileSource
+{
+    IValueBox GetProfile();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// True while the vehicle moves in reverse.
+/// </summary>
+internal interface IReverseState
+{
+    bool movingBackwards { get; set; }
+}

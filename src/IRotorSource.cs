@@ -1,0 +1,7 @@
+internal interface IRotorSource
+{
+	/// <summary>
+	/// Getter only; the value cannot be replaced through this interface.
+	/// </summary>
+	ame rotorData { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies the player stats.
+/// </summary>
+internal interface IStatsSource
+{
+    PlayerStats GetStats();
+}

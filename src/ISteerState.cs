@@ -1,0 +1,8 @@
+/// <summary>
+/// Holds the current steer angle.
+/// </summary>
+internal interface ISteerState
+{
+    float GetSteerAngle();
+    void SetSteerAngle(float p0);
+}

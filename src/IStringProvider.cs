@@ -1,0 +1,7 @@
+#pragma warning disable
+/// <summary>
+/// Returns a single string.
+/// </summary>
+internal interface IStringProvider {
+    string GetString();
+}

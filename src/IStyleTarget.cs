@@ -1,0 +1,7 @@
+/// <summary>
+/// Applies a UI style.
+/// </summary>
+internal interface IStyleTarget
+{
+    void SetStyle(UiStyle p0);
+}

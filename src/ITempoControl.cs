@@ -1,0 +1,8 @@
+/// <summary>
+/// Playback speed multiplier.
+/// </summary>
+internal interface ITempoControl
+{
+    float GetPlaybackSpeed();
+    void SetPlaybackSpeed(float p0);
+}

@@ -1,0 +1,7 @@
+internal interface ITimerHolder
+{
+	/// <summary>
+	/// A writable float with no declared unit or counting direction.
+	/// </summary>
+	float timer { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The number of tracks touching the ground.
+/// </summary>
+internal interface ITrackGrip
+{
+    int groundedTracks { get; set; }
+}

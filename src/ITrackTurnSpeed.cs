@@ -1,0 +1,10 @@
+#pragma warning disable
+/// <summary>
+/// Track turning speed.
+/// </summary>
+internal interface ITrackTurnSpeed {
+    float trackTurnSpeed {
+        get;
+        set;
+    }
+}

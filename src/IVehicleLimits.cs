@@ -1,0 +1,7 @@
+/// <summary>
+/// A speed cap for the vehicle.
+/// </summary>
+internal interface IVehicleLimits
+{
+    float maxSpeed { get; set; }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// A labelled view object.
+/// </summary>
+internal interface IViewLabel
+{
+    GameObject GetRootObject();
+    string GetLabel();
+}
