@@ -11,12 +11,12 @@ internal abstract class AnswerableRequest2 : PhotonRequest, IAnswerOnComplete
 
 	public IServiceAnswer GetAnswer()
 	{
-		return this.jcl() as IServiceAnswer;
+		return this.GetServiceAnswer() as IServiceAnswer;
 	}
 
 	public IServiceRequest SetAnswer(IServiceAnswer answer)
 	{
-		this.jcm(answer);
+		this.SetServiceAnswer(answer);
 		return this;
 	}
 
@@ -29,7 +29,7 @@ internal abstract class AnswerableRequest2 : PhotonRequest, IAnswerOnComplete
 		try
 		{
 			this.ProcessResponse(operationResponse);
-			this.__n42b8dbce7c7c0ead4367f701();
+			this.OnRequestSucceeded();
 		}
 		catch (Exception ex)
 		{
@@ -37,7 +37,7 @@ internal abstract class AnswerableRequest2 : PhotonRequest, IAnswerOnComplete
 			// and returns early so the success callback never runs.
 			this.jci.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
 			this.jci.SetAlternativeBehaviour(new Action(Application.Quit), StringTableBase<StringTable>.Instance.GetString(StringLookup.adhm(-393598933)));
-			this.__nd5572bf81267f0cc73467fd1(ex);
+			this.OnRequestFailed(ex);
 			return;
 		}
 		IServiceAnswer serviceAnswer = this.GetAnswer();

@@ -14,7 +14,7 @@ internal sealed class ColouredChatText : ChatElement
         var sb = new System.Text.StringBuilder();
         // The default colour code goes first, so the text that follows displays in the default
         // chat colour.
-        sb.Append(ChatColours.ToColourCode(ChatColours.ChatColour.Default));
+        sb.Append(ChatColours.GetColourTag(ChatColour.Default));
         sb.Append(GetText());
         return sb.ToString();
     }

@@ -6,7 +6,7 @@ internal sealed class ProtocolException : Exception
 	/// The message carries both the numeric code and the given text.
 	/// </summary>
 	public ProtocolException(int err, string what)
-		: base("OS Error: " + err.ToString() + " (" + what)
+		: base("OS Error: " + err.ToString() + " (" + what + ")")
 	{
 	}
 }

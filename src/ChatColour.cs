@@ -1,0 +1,5 @@
+internal enum ChatColour
+{
+    Default,
+    System,
+}

@@ -1,0 +1,9 @@
+internal sealed class CommandHandler
+{
+    public readonly PhotonRequest request;
+
+    public CommandHandler(PhotonRequest request)
+    {
+        this.request = request;
+    }
+}

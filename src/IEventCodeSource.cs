@@ -1,0 +1,4 @@
+internal interface IEventCodeSource
+{
+    SocialEventCode GetEventCode();
+}

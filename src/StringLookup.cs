@@ -1,0 +1,9 @@
+using System.Globalization;
+
+internal static class StringLookup
+{
+    public static string adhm(int id)
+    {
+        return id.ToString(CultureInfo.InvariantCulture);
+    }
+}
