@@ -48,6 +48,10 @@ internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>>
 
     public static bool operator ==(WeakHandle<T0> left, WeakHandle<T0> right)
     {
+        if ((object)left == null || (object)right == null)
+        {
+            return (object)left == (object)right;
+        }
         // Differing hashes rule out equality before reading the targets.
         if (left.hashCode != right.hashCode)
         {

@@ -22,6 +22,9 @@ public class ChatAndHandleTests
         Assert.True(first.Equals(second));
         Assert.Equal(first.GetHashCode(), second.GetHashCode());
         Assert.False(first.Equals(new WeakHandle<object>(new object())));
+        Assert.False(first.Equals(null));
+        Assert.False(first == null);
+        Assert.True(first != null);
         System.GC.KeepAlive(target);
     }
 
