@@ -19,11 +19,11 @@ internal abstract class CommandBase : AnswerableRequest2
 
 	public override void Execute()
 	{
-		Runtime2.jtb().jtd(new CommandHandler(this));
+		Runtime2.GetInstance().Enqueue(new CommandHandler(this));
 	}
 
 	protected void Flush()
 	{
-		Runtime2.jtb().jtc();
+		Runtime2.GetInstance().Flush();
 	}
 }

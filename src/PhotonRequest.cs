@@ -5,7 +5,7 @@ using Svelto.ServiceLayer;
 internal abstract class PhotonRequest : IServiceRequest
 {
     internal readonly byte operationCode;
-    protected ServiceBehaviour jci = new ServiceBehaviour();
+    protected ServiceBehaviour behaviour = new ServiceBehaviour();
     private object serviceAnswer;
 
     protected PhotonRequest(string name, string description, int code)
@@ -15,8 +15,8 @@ internal abstract class PhotonRequest : IServiceRequest
 
     public virtual void Execute()
     {
-        Runtime2.jtb().jtd(new CommandHandler(this));
-        Runtime2.jtb().jtc();
+        Runtime2.GetInstance().Enqueue(new CommandHandler(this));
+        Runtime2.GetInstance().Flush();
     }
 
     protected virtual short Priority()
@@ -54,7 +54,7 @@ internal abstract class PhotonRequest : IServiceRequest
 
     protected void OnRequestFailed(Exception exception)
     {
-        (serviceAnswer as IServiceAnswerBase)?.failed?.Invoke(jci);
+        (serviceAnswer as IServiceAnswerBase)?.failed?.Invoke(behaviour);
     }
 
     internal short GetPriority()

@@ -15,17 +15,17 @@ internal sealed class Runtime2 : IPhotonPeerListener
         peer = new PhotonPeer(this);
     }
 
-    public static Runtime2 jtb()
+    public static Runtime2 GetInstance()
     {
         return instance;
     }
 
-    public void jtd(CommandHandler handler)
+    public void Enqueue(CommandHandler handler)
     {
         queued.Add(handler);
     }
 
-    public void jtc()
+    public void Flush()
     {
         CommandHandler[] batch = queued.OrderByDescending(handler => handler.request.GetPriority()).ToArray();
         queued.Clear();
