@@ -5,7 +5,7 @@ using ExitGames.Client.Photon;
 
 internal abstract class AnswerableRequest2 : PhotonRequest, IAnswerOnComplete
 {
-	public AnswerableRequest2(string name, string place, int priority) : base(name, place, priority)
+	public AnswerableRequest2(string name, string description, int code) : base(name, description, code)
 	{
 	}
 

@@ -1,7 +1,7 @@
 internal sealed class ColouredChatText : ChatElement
 {
-    public ColouredChatText(string a) :
-        base(a, null) { }
+    public ColouredChatText(string text) :
+        base(text, null) { }
 
     [System.Runtime.CompilerServices.SpecialName]
     public override bool IsUnderlined() => false;

@@ -1,6 +1,6 @@
 internal abstract class CommandBase : AnswerableRequest2
 {
-	public CommandBase(string a, string b, int c) : base(a, b, c)
+	public CommandBase(string name, string description, int code) : base(name, description, code)
 	{
 	}
 
