@@ -25,8 +25,7 @@ abstract class AnswerableRequest<T0> : PhotonRequest,
 
     protected override void ProcessResponse (OperationResponse response)
     {
-        T0 result;
-        result = default(T0);
+        T0 result = default(T0);
 
         try
         {

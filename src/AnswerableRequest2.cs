@@ -36,7 +36,7 @@ internal abstract class AnswerableRequest2 : PhotonRequest, IAnswerOnComplete
 			// Any exception while processing marks the data corrupted, offers quitting instead,
 			// and returns early so the success callback never runs.
 			this.behaviour.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
-			this.behaviour.SetAlternativeBehaviour(new Action(Application.Quit), StringTableBase<StringTable>.Instance.GetString(StringLookup.adhm(-393598933)));
+			this.behaviour.SetAlternativeBehaviour(Application.Quit, StringTableBase<StringTable>.Instance.GetString(StringLookup.adhm(-393598933)));
 			this.OnRequestFailed(ex);
 			return;
 		}

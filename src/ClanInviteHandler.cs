@@ -8,7 +8,6 @@ internal sealed class ClanInviteHandler : ClanEventHandlerBase<ClanInvite, ClanI
 	{
 		// A missing key or a value of another type throws before anything is cached.
 		Dictionary<byte, object> parameters = photonEvent.Parameters;
-		ClanInvite clan;
 		string guid = (string)parameters[1];
 		string name = (string)parameters[31];
 		byte[] array = (byte[])parameters[33];
@@ -16,7 +15,7 @@ internal sealed class ClanInviteHandler : ClanEventHandlerBase<ClanInvite, ClanI
 		bool flag = (bool)parameters[13];
 		int rank = (int)parameters[14];
 		byte[] banner = (byte[])parameters[6];
-		clan = new ClanInvite(guid, name, array, num, new InviteOptions(flag, rank), banner);
+		ClanInvite clan = new ClanInvite(guid, name, array, num, new InviteOptions(flag, rank), banner);
 		// A repeated guid keeps the first cached invite, yet listeners still get the newly built
 		// one.
 		if (!ClanInviteCache.Invites.ContainsKey(clan.guid))
@@ -24,7 +23,7 @@ internal sealed class ClanInviteHandler : ClanEventHandlerBase<ClanInvite, ClanI
 			ClanInviteCache.Invites.Add(clan.guid, clan);
 		}
 		// Listeners receive a fresh array copied from the cache values.
-		OnClanInviteOutgoing(clan, CollectionHelper.ToArray<string, ClanInvite>(ClanInviteCache.Invites.Values));
+		OnClanInviteOutgoing(clan, CollectionHelper.ToArray(ClanInviteCache.Invites.Values));
 	}
 
 	public override SocialEventCode GetEventCode()

@@ -1,11 +1,9 @@
 internal sealed class ColouredChatLine : ChatElement {
     public ColouredChatLine(string text) : base(text, null) {
     }
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsHidden() {
         return false;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsMuted() {
         return false;
     }

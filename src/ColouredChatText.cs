@@ -3,10 +3,8 @@ internal sealed class ColouredChatText : ChatElement
     public ColouredChatText(string text) :
         base(text, null) { }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsUnderlined() => false;
     
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsStrikethrough() => false;
     
     public override string ToString()

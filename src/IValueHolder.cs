@@ -3,6 +3,5 @@
 /// Typed holder that also satisfies the untyped IValueBox and can be reset.
 /// </summary>
 internal interface IValueHolder<T> : IValueBox, IResettable2 {
-    [System.Runtime.CompilerServices.SpecialName]
     T GetValue();
 }

@@ -18,14 +18,13 @@ internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>>
 
     public T0 GetTarget()
     {
-        return (T0)((object)this.reference.Target);
+        return (T0)this.reference.Target;
     }
 
     public override bool Equals(object other)
     {
-        if (other is WeakHandle<T0>)
+        if (other is WeakHandle<T0> otherHandle)
         {
-            WeakHandle<T0> otherHandle = other as WeakHandle<T0>;
             return this.Equals(otherHandle);
         }
         return false;
@@ -57,8 +56,8 @@ internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>>
         {
             return false;
         }
-        T0 leftTarget = (T0)((object)left.reference.Target);
-        T0 rightTarget = (T0)((object)right.reference.Target);
+        T0 leftTarget = (T0)left.reference.Target;
+        T0 rightTarget = (T0)right.reference.Target;
         // Under the class constraint this is a reference comparison, and handles whose targets are
         // collected never compare equal.
         return leftTarget != null && rightTarget != null && leftTarget == rightTarget;
