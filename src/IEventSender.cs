@@ -1,7 +1,7 @@
 #pragma warning disable
 /// <summary>
-/// Sends an object payload keyed by an ig event id.
+/// Sends an object payload keyed by an EventId.
 /// </summary>
 internal interface IEventSender {
-    void Send(ig eventId, object data);
+    void Send(EventId eventId, object data);
 }

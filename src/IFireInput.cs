@@ -3,7 +3,7 @@
 /// Fire inputs as floats; firePressed passes the sender, zoomPressed does not.
 /// </summary>
 internal interface IFireInput {
-    dqh machineInput {
+    MachineInput machineInput {
         get;
         set;
     }

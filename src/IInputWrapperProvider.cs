@@ -1,9 +1,9 @@
 #pragma warning disable
 /// <summary>
-/// Exposes the dqh input wrapper; read only for consumers.
+/// Exposes the machine input wrapper; read only for consumers.
 /// </summary>
 internal interface IInputWrapperProvider {
-    dqh inputWrapper {
+    MachineInput inputWrapper {
         get;
     }
 }

@@ -1,9 +1,9 @@
 #pragma warning disable
 /// <summary>
-/// Exposes the dqh used to control a machine; read only.
+/// Exposes the MachineInput used to control a machine; read only.
 /// </summary>
 internal interface IMachineControlProvider {
-    dqh machineControl {
+    MachineInput machineControl {
         get;
     }
 }

@@ -3,5 +3,5 @@ internal interface IRotorSource
 	/// <summary>
 	/// Getter only; the value cannot be replaced through this interface.
 	/// </summary>
-	ame rotorData { get; }
+	RotorData rotorData { get; }
 }

@@ -1,7 +1,7 @@
 #pragma warning disable
 /// <summary>
-/// Returns an azq routine.
+/// Returns a Routine.
 /// </summary>
 internal interface IRoutineProvider {
-    azq GetRoutine();
+    Routine GetRoutine();
 }

@@ -19,8 +19,8 @@ internal interface IVehicleBody {
     /// </summary>
     IVehicleBody GetParent();
     float GetSpeed();
-    gx GetDriveMode();
-    void SetDriveMode(gx mode);
+    DriveMode GetDriveMode();
+    void SetDriveMode(DriveMode mode);
     IVehicleBody GetRoot();
     void Refresh();
 }

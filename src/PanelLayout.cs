@@ -14,8 +14,8 @@ internal interface PanelLayout : IDisposable
 	/// Each overload constrains TListener differently, so the callback's shape must match:
 	/// IEventHandler&lt;TData1, TData2&gt; pairs with Action&lt;TData1, TData2&gt;.
 	/// </summary>
-	void RegisterDataListener<TListener>(Action onData, Action<Exception> onError) where TListener : don;
-	void RegisterDataListener<TListener, TEventData>(Action<TEventData> onData, Action<Exception> onError) where TListener : bvy<TEventData>;
+	void RegisterDataListener<TListener>(Action onData, Action<Exception> onError) where TListener : IDataListener;
+	void RegisterDataListener<TListener, TEventData>(Action<TEventData> onData, Action<Exception> onError) where TListener : IDataListener<TEventData>;
 	void RegisterDataListener<TListener, TData1, TData2>(Action<TData1, TData2> onData, Action<Exception> onError) where TListener : IEventHandler<TData1, TData2>;
 	void StartListening();
 	void StopListening();

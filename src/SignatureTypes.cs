@@ -74,11 +74,11 @@ internal interface cyi
 {
 }
 
-internal interface don
+internal interface IDataListener
 {
 }
 
-internal interface bvy<T>
+internal interface IDataListener<T>
 {
 }
 
@@ -221,7 +221,7 @@ internal class aio
 {
 }
 
-internal class ame
+internal class RotorData
 {
 }
 
@@ -237,7 +237,7 @@ internal class ayv
 {
 }
 
-internal class azq
+internal class Routine
 {
 }
 
@@ -289,7 +289,7 @@ internal class dqf
 {
 }
 
-internal class dqh
+internal class MachineInput
 {
 }
 
@@ -301,7 +301,7 @@ internal class dur
 {
 }
 
-internal class ig
+internal class EventId
 {
 }
 

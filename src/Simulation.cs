@@ -53,7 +53,7 @@ namespace Simulation.Hardware.Weapons.Nano
 
 namespace Simulation.Hardware.Movement
 {
-    internal class gx
+    internal class DriveMode
     {
     }
 }
